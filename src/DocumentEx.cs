@@ -32,7 +32,7 @@ namespace TagMemo {
 		/// These defaults are only stored here and returned by DrawOption; nothing in this class
 		/// applies them to a view.
 		/// </summary>
-		Sgry.Azuki.DrawingOption _DrawingOption = DrawingOption.DrawsFullWidthSpace | DrawingOption.DrawsSpace | DrawingOption.DrawsTab | DrawingOption.DrawsEol | DrawingOption.HighlightCurrentLine | DrawingOption.ShowsLineNumber | DrawingOption.ShowsHRuler | DrawingOption.ShowsDirtBar | DrawingOption.HighlightsMatchedBracket;
+		Sgry.Azuki.DrawingOption _DrawingOption = DrawingOption.DrawsFullWidthSpace | DrawingOption.DrawsSpace | DrawingOption.DrawsTab | DrawingOption.DrawsEol | DrawingOption.DrawsEof | DrawingOption.HighlightCurrentLine | DrawingOption.ShowsLineNumber | DrawingOption.ShowsHRuler | DrawingOption.ShowsDirtBar | DrawingOption.HighlightsMatchedBracket;
 		//最終更新時間
 		DateTime _LastSavedTime;
 

@@ -5,6 +5,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -72,6 +73,10 @@ namespace TagMemo
 			// further arguments are ignored.
 			if( aStrCmdLine.Count() != 1 ) {
 					doc.FilePath = aStrCmdLine[ 1 ];
+					// 既にあるファイルなら、開くときと同じく内容を読み込む
+					if( File.Exists( doc.FilePath ) ) {
+						FileIO.LoadFileContentToDocument( doc, doc.FilePath, null, false );
+					}
 			}
 
 			if( doc.FilePath == null ) {

@@ -59,6 +59,8 @@ namespace TagMemo
 		/// </summary>
 		private void TagView_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
 		{
+			// クリックしたタグの内容を表示する.
+			TagIntroduct.Text = tagNode[e.Node.Name].contents;
 		}
 
 		/// <summary>
@@ -468,7 +470,7 @@ namespace TagMemo
 		private void MI_Setting_Font_Click(object sender, EventArgs e)
 		{
 			if(DialogResult.OK == this.FontDialog.ShowDialog() ) {
-				documentManager.ActiveDocument.FontInfo.Name = FontDialog.Font.SystemFontName;
+				documentManager.ActiveDocument.FontInfo.Name = FontDialog.Font.Name;
 				documentManager.ActiveDocument.FontInfo.Size = (int)FontDialog.Font.Size;
 				documentManager.ActiveDocument.FontInfo.Style = FontDialog.Font.Style;
 				UpdateUI();

@@ -335,11 +335,11 @@ namespace TagMemo
 
 		private void SetNodeAdd(TextTag tag)
 		{
-			TagView.SelectedNode = TagView.SelectedNode.Nodes.Add(tag.tagName, tag.tagName);
 			String dbg = "";
 			while ( tagNode.ContainsKey( tag.tagName + dbg) ) {
 				dbg += "__tag_prefix__";
 			}
+			TagView.SelectedNode = TagView.SelectedNode.Nodes.Add(tag.tagName + dbg, tag.tagName);
 			tagNode.Add(tag.tagName + dbg, tag);
 			foreach(TextTag child in tag.childTag) {
 				if(child.childTag != null && tag.parentTag != null) {

@@ -254,8 +254,8 @@ namespace TagMemo
         //
         public static Font DataGridFont
         {
-            get { return Setting.StringToFont((string)FontSettingRow[_DataGridFont]); }
-            set { FontSettingRow[_DataGridFont] = Setting.FontToString(value); }
+            get { return FileManeger.strengtoFont((string)FontSettingRow[_DataGridFont]); }
+            set { FontSettingRow[_DataGridFont] = FileManeger.fonttoString(value); }
         }
 
         //////////////////////////////////////////////
@@ -263,8 +263,8 @@ namespace TagMemo
         //
         public static Font MainTextFont
         {
-            get { return Setting.StringToFont((string)FontSettingRow[_MainTextFont]); }
-            set { FontSettingRow[_MainTextFont] = Setting.FontToString(value); }
+            get { return FileManeger.strengtoFont((string)FontSettingRow[_MainTextFont]); }
+            set { FontSettingRow[_MainTextFont] = FileManeger.fonttoString(value); }
         }
 
         //////////////////////////////////////////////
@@ -272,8 +272,8 @@ namespace TagMemo
         //
         public static Font FormEtcFont
         {
-            get { return Setting.StringToFont((string)FontSettingRow[_FormEtcFont]); }
-            set { FontSettingRow[_FormEtcFont] = Setting.FontToString(value); }
+            get { return FileManeger.strengtoFont((string)FontSettingRow[_FormEtcFont]); }
+            set { FontSettingRow[_FormEtcFont] = FileManeger.fonttoString(value); }
         }
         #endregion
 
@@ -547,8 +547,8 @@ namespace TagMemo
         //
         public static Font h_Font
         {
-            get { return Setting.StringToFont((string)PrinterSettingRow[_h_Font]); }
-            set { PrinterSettingRow[_h_Font] = Setting.FontToString(value); }
+            get { return FileManeger.strengtoFont((string)PrinterSettingRow[_h_Font]); }
+            set { PrinterSettingRow[_h_Font] = FileManeger.fonttoString(value); }
         }
 
         //////////////////////////////////////////////
@@ -556,8 +556,8 @@ namespace TagMemo
         //
         public static Font m_Font
         {
-            get { return Setting.StringToFont((string)PrinterSettingRow[_m_Font]); }
-            set { PrinterSettingRow[_m_Font] = Setting.FontToString(value); }
+            get { return FileManeger.strengtoFont((string)PrinterSettingRow[_m_Font]); }
+            set { PrinterSettingRow[_m_Font] = FileManeger.fonttoString(value); }
         }
 
         //////////////////////////////////////////////
@@ -565,8 +565,8 @@ namespace TagMemo
         //
         public static Font f_Font
         {
-            get { return Setting.StringToFont((string)PrinterSettingRow[_f_Font]); }
-            set { PrinterSettingRow[_f_Font] = Setting.FontToString(value); }
+            get { return FileManeger.strengtoFont((string)PrinterSettingRow[_f_Font]); }
+            set { PrinterSettingRow[_f_Font] = FileManeger.fonttoString(value); }
         }
         #endregion
     }

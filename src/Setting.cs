@@ -1,3 +1,5 @@
+using System;
+using System.Data;
 using TagMemo.Properties;
 
 namespace TagMemo {
@@ -5,5 +7,19 @@ namespace TagMemo {
     /// エディタの設定用クラス
     /// </summary>
     sealed class Setting {
+        /// <summary>
+        /// 設定の行が読み込めるか (行があり、DBNullの列がない)
+        /// </summary>
+        public static bool DataRowOk(DataRow row) {
+            if (row == null) {
+                return false;
+            }
+            foreach (object item in row.ItemArray) {
+                if (item == DBNull.Value) {
+                    return false;
+                }
+            }
+            return true;
+        }
     }
 }
