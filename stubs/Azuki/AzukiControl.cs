@@ -9,6 +9,8 @@ namespace Sgry.Azuki.WinForms {
 	public class AzukiControl : Control {
 		readonly TextBox _TextBox = new TextBox();
 		Document _Document;
+		// Document の内容を TextBox に表示している間は入力として扱わない
+		bool _Showing;
 
 		public AzukiControl() {
 			_TextBox.Multiline = true;
@@ -104,7 +106,7 @@ namespace Sgry.Azuki.WinForms {
 		// TextBox に入力された差分を Document.Replace で反映する
 		void TextBox_TextChanged(object sender, EventArgs e) {
 			string now = _TextBox.Text, old = _Document.Text;
-			if (now == old) return;
+			if (_Showing || now == old) return;
 			int head = 0, tail = 0;
 			while (head < now.Length && head < old.Length && now[head] == old[head]) head++;
 			while (tail < now.Length - head && tail < old.Length - head && now[now.Length - 1 - tail] == old[old.Length - 1 - tail]) tail++;
@@ -124,7 +126,10 @@ namespace Sgry.Azuki.WinForms {
 		}
 
 		void Document_ContentChanged(object sender, EventArgs e) {
-			if (_TextBox.Text != _Document.Text) _TextBox.Text = _Document.Text;
+			if (_TextBox.Text == _Document.Text) return;
+			_Showing = true;
+			_TextBox.Text = _Document.Text;
+			_Showing = false;
 		}
 
 		// Mono では TextBox のハンドル作成時に高さが縮むため、作成後にレイアウトし直す
