@@ -7,7 +7,7 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb
 fi
 dotnet build tests/TagMemo.Tests/TagMemo.Tests.csproj -c Release -nologo -v q
-packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
+packages=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 out=$PWD/tests/TagMemo.Tests/bin/Release/net48
 rm -f "$out/results.xml"
 rc=0

@@ -1,3 +1,4 @@
+using System.Text;
 using System.Windows.Forms;
 using TagMemo;
 using Xunit;
@@ -13,16 +14,19 @@ namespace TagMemo.Tests
 				MainForm main = Ui.Main;
 				Ui.Click(main, "MI_File_New");
 				Assert.DoesNotContain("*", main.Text);
+				// 開いたばかりのノートは元に戻せない
+				Ui.Open(main, Ui.TempFile("undo.txt", Encoding.UTF8.GetBytes("opened")));
+				Assert.Equal("undo.txt TagMemo 0.4.0", main.Text);
 				Ui.Click(main, "MI_Edition_Undo");
 				Assert.Equal("元に戻すに失敗しました.", Ui.Status(main, "ShowTextStatus"));
 				Ui.Click(main, "MI_Edition_Redo");
 				Assert.Equal("やり直すに失敗しました.", Ui.Status(main, "ShowTextStatus"));
-				Ui.Type(main, "memo");
-				Assert.EndsWith("* TagMemo 0.4.0", main.Text);
+				Ui.Type(main, "memo ");
+				Assert.Equal("undo.txt* TagMemo 0.4.0", main.Text);
 				Ui.Click(main, "MI_Edition_Undo");
-				Assert.Equal("", main.MainText.Document.Text);
+				Assert.Equal("opened", main.MainText.Document.Text);
 				Ui.Click(main, "MI_Edition_Redo");
-				Assert.Equal("memo", main.MainText.Document.Text);
+				Assert.Equal("memo opened", main.MainText.Document.Text);
 			});
 		}
 
