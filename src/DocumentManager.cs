@@ -138,9 +138,12 @@ namespace TagMemo
 			
 			if( activeDocument == doc ) {
 				// The next document slides into idx, so removing B from A, B, C makes C active;
-				// removing the last document leaves the active document unchanged.
+				// removing the last one makes the one before it active.
 				if( idx < documents.Count ) {
 					ActiveDocument = documents[ idx ];
+				}
+				else if( idx > 0 ) {
+					ActiveDocument = documents[ idx - 1 ];
 				}
 			}
 		}

@@ -124,9 +124,9 @@ namespace TagMemo
         public static bool fileNameCheck(string fileName)
         {
             string tmp = fileName.TrimStart();
-            // ファイル名に不正な文字が含まれている場合は false を返す
+            // パスに、またはファイル名の部分に不正な文字が含まれている場合は false を返す
             char[] uselessString = Path.GetInvalidFileNameChars();
-            if (fileName.IndexOfAny((uselessString)) >= 0)
+            if (fileName.IndexOfAny(Path.GetInvalidPathChars()) >= 0 || Path.GetFileName(fileName).IndexOfAny((uselessString)) >= 0)
             {
                 return false;
             }

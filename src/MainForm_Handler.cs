@@ -28,9 +28,10 @@ namespace TagMemo
 		private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// 各ドキュメントについて保存を促す.
+			// 閉じるのをやめたときに戻すドキュメント
+			DocumentEx tempDoc = this.documentManager.ActiveDocument;
 			foreach(DocumentEx doc in documentManager.Documents) {
 				// ドキュメントを保存
-				DocumentEx tempDoc = this.documentManager.ActiveDocument;
 
 				if(doc.IsDirty == true) {
 					this.documentManager.ActiveDocument = doc;

@@ -214,16 +214,18 @@ namespace TagMemo
 				return;
 			}
 
-			// まだフォルダが (なんらかの理由で) 作成されていない場合は、先に作る
+			// まだフォルダが (なんらかの理由で) 作成されていない場合は、先に作る (ファイル名だけなら今のフォルダ)
 			string dir = Path.GetDirectoryName(doc.FilePath);
 
-			if(!Directory.Exists(dir)) {
+			if(dir != "" && !Directory.Exists(dir)) {
 				try {
 					Directory.CreateDirectory(dir);
 				} catch(IOException) {
+					MessageBox.Show(this, dir + "を作成できないため、保存できませんでした。", name + " " + version, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return; // フォルダ作成に失敗したので上書きできない
 				} catch(UnauthorizedAccessException) {
 					// アクセスが拒否されたので、ディレクトリ作るのは無理
+					MessageBox.Show(this, dir + "を作成できないため、保存できませんでした。", name + " " + version, MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return; // フォルダ作成に失敗したので上書きできない
 				}
 			}
@@ -255,8 +257,10 @@ namespace TagMemo
 				doc.LastSavedTime = File.GetLastWriteTime(doc.FilePath);
 			} catch(UnauthorizedAccessException) {
 				// 書き込み先が書き込み禁止だと思われます.
+				MessageBox.Show(this, doc.FilePath + "は書き込み禁止のため、保存できませんでした。", name + " " + version, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} catch(IOException) {
 				// 使用中のファイルに書き込んだ場合とか.
+				MessageBox.Show(this, doc.FilePath + "に書き込めないため、保存できませんでした。", name + " " + version, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -346,7 +350,7 @@ namespace TagMemo
 					SetNodeAdd(child);
 				}
 			}
-			TagView.SelectedNode = node;
+			TagView.SelectedNode = TagView.SelectedNode.Parent;
 		}
 	}
 }

@@ -270,11 +270,13 @@ namespace TagMemo
         private void SaveSetting()
         {
 
-            SubSetting.SubFormWidth = this.Width;
-            SubSetting.SubFormHeight = this.Height;
+            // 最小化・最大化中は通常の大きさと位置を保存する
+            Rectangle bounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+            SubSetting.SubFormWidth = bounds.Width;
+            SubSetting.SubFormHeight = bounds.Height;
 
-            SubSetting.SubFormLocationTop = Top;
-            SubSetting.SubFormLocationLeft = Left;
+            SubSetting.SubFormLocationTop = bounds.Top;
+            SubSetting.SubFormLocationLeft = bounds.Left;
         }
         #endregion
 

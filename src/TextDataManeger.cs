@@ -40,7 +40,7 @@ namespace TagMemo
             try
             {
                 string Dbfolderpath = Path.GetDirectoryName(TextPath);
-                if (!Directory.Exists(Dbfolderpath))
+                if (Dbfolderpath != "" && !Directory.Exists(Dbfolderpath))
                 {
                     Directory.CreateDirectory(Dbfolderpath);
                 }

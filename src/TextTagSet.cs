@@ -88,7 +88,8 @@ namespace TagMemo {
 			for (int x = 0; x < lineContent.Length; x++) {
 				oneChar = lineContent[x];
 				// This test runs on each leading tab and on the first other character, so a line
-				// counts as blank only when it is empty or starts with a space or U+3000.
+				// counts as blank when it is empty or starts with a space or U+3000; a line of tabs
+				// alone is caught below.
 				if (System.Text.RegularExpressions.Regex.IsMatch(oneChar.ToString(),"[^ \u3000]")) {
 					lineExist = true;
 				}
@@ -99,7 +100,7 @@ namespace TagMemo {
 				parentCount++;
 			}
 			//行にタグの文字列がなかったらタグに格納する必要はない
-			if (!lineExist || lineText.GetLineContent(line) == RootTagInfo.rootName) {
+			if (!lineExist || parentCount == lineContent.Length || lineText.GetLineContent(line) == RootTagInfo.rootName) {
 				return true;
 			}
 

@@ -93,6 +93,46 @@ namespace TagMemo.Tests
 		}
 
 		[Fact]
+		public void SaveThatCannotWriteSaysSoAndKeepsTheMark()
+		{
+			Ui.Run(() => {
+				string path = Ui.TempFile("locked.txt", Encoding.UTF8.GetBytes("a"));
+				MainForm main = Ui.Main;
+				Ui.Open(main, path);
+				Ui.Type(main, "b");
+				using(File.Open(path, FileMode.Open, FileAccess.Read, FileShare.None)) {
+					Ui.Answer(DialogResult.OK);
+					Ui.Click(main, "MI_File_Resaved");
+				}
+				Assert.Equal(path + "に書き込めないため、保存できませんでした。", Ui.LastMessage);
+				Assert.Equal("locked.txt* TagMemo 0.4.0", main.Text);
+				// フォルダを作れない場所 (同じ名前のファイルがある)
+				Ui.Documents(main).ActiveDocument.FilePath = Path.Combine(path, "memo.txt");
+				Ui.Answer(DialogResult.OK);
+				Ui.Click(main, "MI_File_Resaved");
+				Assert.Equal(path + "を作成できないため、保存できませんでした。", Ui.LastMessage);
+				Assert.Equal("memo.txt* TagMemo 0.4.0", main.Text);
+			});
+		}
+
+		[Fact]
+		public void SaveWithABareFileNameWritesIntoTheCurrentFolder()
+		{
+			Ui.Run(() => {
+				string path = Ui.TempFile("bare.txt", null);
+				Directory.SetCurrentDirectory(Path.GetDirectoryName(path));
+				MainForm main = Ui.Main;
+				Ui.Click(main, "MI_File_New");
+				// 起動時にファイル名だけを渡したときと同じ
+				Ui.Documents(main).ActiveDocument.FilePath = "bare.txt";
+				Ui.Type(main, "memo");
+				Ui.Click(main, "MI_File_Resaved");
+				Assert.Equal("memo", File.ReadAllText(path));
+				Assert.Equal("bare.txt TagMemo 0.4.0", main.Text);
+			});
+		}
+
+		[Fact]
 		public void SaveAsWritesUnderTheNewName()
 		{
 			Ui.Run(() => {
@@ -114,14 +154,19 @@ namespace TagMemo.Tests
 			Ui.Run(() => {
 				string path = Ui.TempFile("close.txt", Encoding.UTF8.GetBytes("a"));
 				MainForm main = Ui.Restart();
+				Ui.Click(main, "MI_File_New");
+				Ui.Type(main, "c");
 				Ui.Open(main, path);
 				Ui.Type(main, "b");
-				Ui.Answer(DialogResult.Cancel);
+				DocumentEx active = Ui.Documents(main).ActiveDocument;
+				// Untitled1 は保存しない, close.txt でやめる
+				Ui.OnDialog(form => { form.DialogResult = DialogResult.No; Ui.Answer(DialogResult.Cancel); });
 				main.Close();
 				Application.DoEvents();
 				Assert.Equal("close.txt*は変更されています。保存してますか？", Ui.LastMessage);
 				Assert.True(main.Visible);
-				Ui.Answer(DialogResult.Yes);
+				Assert.Same(active, Ui.Documents(main).ActiveDocument);
+				Ui.OnDialog(form => { form.DialogResult = DialogResult.No; Ui.Answer(DialogResult.Yes); });
 				main.Close();
 				Application.DoEvents();
 				Assert.True(main.IsDisposed);

@@ -63,9 +63,12 @@ namespace TagMemo.Tests
 		[Fact]
 		public void SubFormSaveRejectsAnInvalidFileName()
 		{
+			// ファイル名にはパスも使える
+			Assert.True(FileManeger.fileNameCheck(Path.Combine(Path.GetTempPath(), "memo.txt")));
+			Assert.False(FileManeger.fileNameCheck(Path.GetTempPath() + "me\0mo.txt"));
 			Ui.Run(() => {
 				SubSettingRow();
-				SubForm form = ShowSubForm("a/b", true);
+				SubForm form = ShowSubForm(" ", true);
 				Ui.Answer(DialogResult.OK);
 				Ui.Click(form, "FileSaveButton");
 				Assert.Equal("ファイル名が不正です。", Ui.LastMessage);

@@ -43,5 +43,19 @@ namespace TagMemo.Tests
 				Assert.Equal(tags.GetRootText(), Ui.Field<TreeView>(main, "TagView").Nodes.Cast<TreeNode>().Select(node => node.Text));
 			});
 		}
+
+		[Fact]
+		public void RemovingTheLastNoteMakesTheOneBeforeItActive()
+		{
+			Ui.Run(() => {
+				MainForm main = Ui.Restart();
+				Ui.Click(main, "MI_File_New");
+				DocumentManager manager = Ui.Documents(main);
+				manager.Remove(manager.Documents[1]);
+				Assert.Same(manager.Documents[0], manager.ActiveDocument);
+				Assert.Same(manager.Documents[0], main.MainText.Document);
+				Assert.Same(manager.Documents[0], main.TabPanel.SelectedItem);
+			});
+		}
 	}
 }

@@ -9,7 +9,8 @@ namespace TagMemo.Tests
 {
 	public class TagTests
 	{
-		const string Memo = "Shopping\n\tmilk\n\teggs\nIdeas\n\tapp\n\t\ttag tree\n\tweb\n\t\tblog";
+		// タブだけの行は空行. 子を持つ見出しの次の見出しも同じ親の下
+		const string Memo = "Shopping\n\tmilk\n\t\t\n\teggs\nIdeas\n\tapp\n\t\ttag tree\n\tweb\n\t\tblog\nPlan\n\tA\n\t\tA1\n\t\t\tx\n\t\tA2\n\t\t\ty";
 
 		static string[] Names(TreeNodeCollection nodes)
 		{
@@ -36,9 +37,11 @@ namespace TagMemo.Tests
 			Ui.Run(() => {
 				MainForm main = Ui.Main;
 				TreeView view = OpenMemo(main);
-				Assert.Equal(new[] { "Shopping", "Ideas" }, Names(view.Nodes));
+				Assert.Equal(new[] { "Shopping", "Ideas", "Plan" }, Names(view.Nodes));
 				Assert.Empty(view.Nodes[0].Nodes);
 				Assert.Equal(new[] { "\tapp", "\tweb" }, Names(view.Nodes[1].Nodes));
+				Assert.Equal(new[] { "\tA" }, Names(view.Nodes[2].Nodes));
+				Assert.Equal(new[] { "\t\tA1", "\t\tA2" }, Names(view.Nodes[2].Nodes[0].Nodes));
 			});
 		}
 
