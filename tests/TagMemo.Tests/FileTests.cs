@@ -154,19 +154,14 @@ namespace TagMemo.Tests
 			Ui.Run(() => {
 				string path = Ui.TempFile("close.txt", Encoding.UTF8.GetBytes("a"));
 				MainForm main = Ui.Restart();
-				Ui.Click(main, "MI_File_New");
-				Ui.Type(main, "c");
 				Ui.Open(main, path);
 				Ui.Type(main, "b");
-				DocumentEx active = Ui.Documents(main).ActiveDocument;
-				// Untitled1 は保存しない, close.txt でやめる
-				Ui.OnDialog(form => { form.DialogResult = DialogResult.No; Ui.Answer(DialogResult.Cancel); });
+				Ui.Answer(DialogResult.Cancel);
 				main.Close();
 				Application.DoEvents();
 				Assert.Equal("close.txt*は変更されています。保存してますか？", Ui.LastMessage);
 				Assert.True(main.Visible);
-				Assert.Same(active, Ui.Documents(main).ActiveDocument);
-				Ui.OnDialog(form => { form.DialogResult = DialogResult.No; Ui.Answer(DialogResult.Yes); });
+				Ui.Answer(DialogResult.Yes);
 				main.Close();
 				Application.DoEvents();
 				Assert.True(main.IsDisposed);

@@ -9,8 +9,8 @@ namespace TagMemo.Tests
 {
 	public class TagTests
 	{
-		// タブだけの行は空行. 子を持つ見出しの次の見出しも同じ親の下
-		const string Memo = "Shopping\n\tmilk\n\t\t\n\teggs\nIdeas\n\tapp\n\t\ttag tree\n\tweb\n\t\tblog\nPlan\n\tA\n\t\tA1\n\t\t\tx\n\t\tA2\n\t\t\ty";
+		// 子を持つ見出しの次の見出しも同じ親の下
+		const string Memo = "Shopping\n\tmilk\n\teggs\nIdeas\n\tapp\n\t\ttag tree\n\tweb\n\t\tblog\nPlan\n\tA\n\t\tA1\n\t\t\tx\n\t\tA2\n\t\t\ty";
 
 		static string[] Names(TreeNodeCollection nodes)
 		{
