@@ -24,7 +24,6 @@ namespace TagMemo
 		private TextTagManager textTagManager;
 
 		private SettingForm settingForm;
-		private TreeNode node;
 
 		private Dictionary<string, TextTag> tagNode;
 
@@ -66,8 +65,6 @@ namespace TagMemo
 			this.splitContainer3.Panel1.Controls.Add(this.tabPanel);
 
 			settingForm = new SettingForm();
-
-			node = new TreeNode();
 
 			tagNode = new Dictionary<string, TextTag>();
 
@@ -331,7 +328,6 @@ namespace TagMemo
 				TagView.SelectedNode = TagView.Nodes.Add(root, root);
 				tagNode.Add(root, textTagManager.TextTagSets[root].RootTag);
 				foreach(TextTag tag in textTagManager.TextTagSets[root].RootTag.childTag) {
-					node = TagView.SelectedNode;
 					SetNodeAdd(tag);
 				}
 			}
