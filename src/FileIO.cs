@@ -53,12 +53,10 @@ namespace TagMemo {
         /// </summary>
         /// <param name="filePath">ファイルパス</param>
         public static void AnalyzeEncoding(string filePath, out System.Text.Encoding encoding, out bool withBom) {
-            System.IO.Stream s = null;
             try {
                 // FileShare.ReadWrite lets the file open even while another process holds it open
                 // for writing.
-                s = (System.IO.Stream)(System.IO.File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
-                using (System.IO.Stream fs = s) {
+                using (System.IO.Stream s = System.IO.File.Open(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) {
                     int length;
                     byte[] buffer;
                     // The sample is capped at 51200 bytes: a 200000-byte file gives a 51200-byte
@@ -127,7 +125,7 @@ namespace TagMemo {
                     }
                     while (!sr.EndOfStream) {
                         readLen = sr.Read(buffer, 0, buffer.Length);
-                        doc.Replace((new string(buffer, 0, readLen)), doc.Length, doc.Length);
+                        doc.Replace(new string(buffer, 0, readLen), doc.Length, doc.Length);
                     }
                 }
             }

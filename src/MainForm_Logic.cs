@@ -87,7 +87,7 @@ namespace TagMemo
 			this.tabPanel.SelectedItem = doc;
 
 			this.Text = documentManager.ActiveDocument + " " + name + " " + version;
-			this.mainText.Document = (Document)documentManager.ActiveDocument;
+			this.mainText.Document = documentManager.ActiveDocument;
 
 			MainText_CaretMoved(this, EventArgs.Empty);
 			UpdateUI();
@@ -199,8 +199,6 @@ namespace TagMemo
 		/// </summary>
 		public void SaveDocument(DocumentEx doc)
 		{
-			FileStream fs = null;
-
 			// このドキュメントが読み込み専用なら、処理を打ち切って帰る
 			if(doc.IsReadOnly == true) {
 				return;
@@ -229,9 +227,7 @@ namespace TagMemo
 
 			try {
 				byte[] utfPreamble = new byte[0];
-				byte[] textData = null;
-
-				textData = doc.Encoding.GetBytes(doc.Text);
+				byte[] textData = doc.Encoding.GetBytes(doc.Text);
 
 				// BOM付加
 				if(doc.WithBom) {
@@ -242,7 +238,7 @@ namespace TagMemo
 					}
 				}
 
-				using(fs = File.Open(doc.FilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite)) {
+				using(FileStream fs = File.Open(doc.FilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite)) {
 					fs.SetLength(0);
 					fs.Write(utfPreamble, 0, utfPreamble.Length);
 					fs.Write(textData, 0, textData.Length);
@@ -268,8 +264,7 @@ namespace TagMemo
 		{
 			using(SaveFileDialog dlg = new SaveFileDialog()) {
 				if(doc.FilePath != null) {
-					string fileName = doc.FilePath;
-					string initialDir = Path.GetDirectoryName(fileName);
+					string initialDir = Path.GetDirectoryName(doc.FilePath);
 
 					if(Directory.Exists(initialDir)) {
 						dlg.InitialDirectory = initialDir;

@@ -342,9 +342,8 @@ namespace TagMemo
 						{
 							if(editRow[1].ToString() != fileNameTextBox.Text.TrimStart())
                             {
-                                DialogResult rst = new DialogResult();
 								// はいなら
-								rst = MessageBox.Show("ファイル名を変更しますか？\r\n" +
+                                DialogResult rst = MessageBox.Show("ファイル名を変更しますか？\r\n" +
                                     "新規作成する場合は、いいえ を選んでください", 
                                     "保存方法の選択", 
                                     MessageBoxButtons.YesNoCancel,
