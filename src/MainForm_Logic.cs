@@ -127,7 +127,7 @@ namespace TagMemo
 				}
 			}
 
-			this.OpenFileDialog.Filter = "All files(*.*)|*.*|Supported files|*.txt;*.log;*.ini;*.inf;*.tex|Text file(*.txt, *.log, *.tex, ...)|*.txt;*.log;*.ini;*.inf;*.tex";
+			this.OpenFileDialog.Filter = FileIO.OpenFileFilter;
 			this.OpenFileDialog.FilterIndex = 2;
 
 			if(this.OpenFileDialog.ShowDialog() != DialogResult.OK)
@@ -273,7 +273,7 @@ namespace TagMemo
 					dlg.FileName = Path.GetFileName(doc.FilePath);
 				}
 
-				dlg.Filter = "All files(*.*)|*.*|Text file(*.txt, *.log, *.tex, ...)|*.txt;*.log;*.ini;*.inf;*.tex";
+				dlg.Filter = FileIO.SaveFileFilter;
 
 				DialogResult result = dlg.ShowDialog();
 
