@@ -330,12 +330,12 @@ namespace TagMemo
 
 		private void SetNodeAdd(TextTag tag)
 		{
-			String dbg = "";
-			while ( tagNode.ContainsKey( tag.tagName + dbg) ) {
-				dbg += "__tag_prefix__";
+			String keySuffix = "";
+			while ( tagNode.ContainsKey( tag.tagName + keySuffix) ) {
+				keySuffix += "__tag_prefix__";
 			}
-			TagView.SelectedNode = TagView.SelectedNode.Nodes.Add(tag.tagName + dbg, tag.tagName);
-			tagNode.Add(tag.tagName + dbg, tag);
+			TagView.SelectedNode = TagView.SelectedNode.Nodes.Add(tag.tagName + keySuffix, tag.tagName);
+			tagNode.Add(tag.tagName + keySuffix, tag);
 			foreach(TextTag child in tag.childTag) {
 				if(child.childTag != null && tag.parentTag != null) {
 					SetNodeAdd(child);

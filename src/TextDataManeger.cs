@@ -39,14 +39,14 @@ namespace TagMemo
 
             try
             {
-                string Dbfolderpath = Path.GetDirectoryName(TextPath);
-                if (Dbfolderpath != "" && !Directory.Exists(Dbfolderpath))
+                string FolderPath = Path.GetDirectoryName(TextPath);
+                if (FolderPath != "" && !Directory.Exists(FolderPath))
                 {
-                    Directory.CreateDirectory(Dbfolderpath);
+                    Directory.CreateDirectory(FolderPath);
                 }
-                using (var TextRead = new System.IO.StreamWriter(TextPath, false, Encoding.GetEncoding("shift_jis")))
+                using (var TextWrite = new System.IO.StreamWriter(TextPath, false, Encoding.GetEncoding("shift_jis")))
                 {
-                    TextRead.Write(MainText);
+                    TextWrite.Write(MainText);
                 }
                 return true;
             }
