@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using TagMemo;
 using Xunit;
@@ -9,16 +8,11 @@ namespace TagMemo.Tests
 {
 	public class StartTests
 	{
-		static void ResetInstance()
-		{
-			typeof(MainForm).GetField("Instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-		}
-
 		[Fact]
 		public void MainShowsTheWindowWithTheStartFileAndExitEndsIt()
 		{
 			Ui.Run(() => {
-				ResetInstance();
+				Ui.ResetInstance();
 				MainForm main = null;
 				string title = null, caret = null, text = null;
 				bool visible = false;
@@ -35,7 +29,7 @@ namespace TagMemo.Tests
 				};
 				timer.Start();
 				typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
-				ResetInstance();
+				Ui.ResetInstance();
 
 				// テストランナーの最初の引数 (テストのアセンブリ) が最初のタブに開かれる
 				string path = Environment.GetCommandLineArgs()[1];

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using TagMemo;
@@ -40,7 +39,7 @@ namespace TagMemo.Tests
 				// タグツリーも最初のノートのものになる
 				TextTagManager tags = new TextTagManager();
 				tags.Setup(manager.Documents[0]);
-				Assert.Equal(tags.GetRootText(), Ui.Field<TreeView>(main, "TagView").Nodes.Cast<TreeNode>().Select(node => node.Text));
+				Assert.Equal(tags.GetRootText(), TagTests.Names(Ui.Field<TreeView>(main, "TagView").Nodes));
 			});
 		}
 

@@ -12,7 +12,7 @@ namespace TagMemo.Tests
 		// 子を持つ見出しの次の見出しも同じ親の下
 		const string Memo = "Shopping\n\tmilk\n\teggs\nIdeas\n\tapp\n\t\ttag tree\n\tweb\n\t\tblog\nPlan\n\tA\n\t\tA1\n\t\t\tx\n\t\tA2\n\t\t\ty";
 
-		static string[] Names(TreeNodeCollection nodes)
+		internal static string[] Names(TreeNodeCollection nodes)
 		{
 			return nodes.Cast<TreeNode>().Select(node => node.Text).ToArray();
 		}

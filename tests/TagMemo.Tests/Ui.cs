@@ -119,11 +119,20 @@ namespace TagMemo.Tests
 		/// </summary>
 		public static MainForm Restart()
 		{
-			FieldInfo instance = typeof(MainForm).GetField("Instance", BindingFlags.NonPublic | BindingFlags.Static);
 			MainForm old = (MainForm)instance.GetValue(null);
 			if(old != null) old.Dispose();
-			instance.SetValue(null, null);
+			ResetInstance();
 			return Main;
+		}
+
+		static readonly FieldInfo instance = typeof(MainForm).GetField("Instance", BindingFlags.NonPublic | BindingFlags.Static);
+
+		/// <summary>
+		/// メインフォームを忘れさせる (次の MainForm.GetInstance が新しく作る).
+		/// </summary>
+		public static void ResetInstance()
+		{
+			instance.SetValue(null, null);
 		}
 
 		/// <summary>
